@@ -57,6 +57,7 @@ namespace SuperMap.RealEstate.MainTenance.Storage.Tests
                 key.SetValue(model, 42);
                 string text = (string)encrypt.GetValue(model);
                 Assert.NotEqual(String.Empty, text);
+                Assert.NotEqual("42", text);
                 key.SetValue(model, 43);
                 Assert.NotEqual(text, encrypt.GetValue(model));
 

@@ -11,6 +11,10 @@ using SuperMap.RealEstate.ServiceModel.Logging;
 using Xunit;
 using Model = SuperMap.RealEstate.MainTenance.Storage.Model;
 
+// Mono reads the client configuration of a new ServiceClient unsafely across threads: test classes
+// run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SuperMap.RealEstate.MainTenance.Storage.Tests
 {
     /// <summary>
