@@ -18,7 +18,7 @@ using Model = SuperMap.RealEstate.MainTenance.Storage.Model;
 namespace SuperMap.RealEstate.MainTenance.Storage.Tests
 {
     /// <summary>
-    /// Through ServiceClient and the app.config of 002_… to the storage service stand-in.
+    /// Through ServiceClient and the app.config of SuperMap.RealEstate.MainTenance.Storage.References to the storage service stand-in.
     /// </summary>
     public class ServiceTests
     {
