@@ -101,8 +101,8 @@ namespace SuperMap.RealEstate.MainTenance.Storage.References
         }
 
         /// <summary>
-        /// This is stored apart from EQUIPMENT_ID. Setting one does not change the other here, so
-        /// keep them consistent yourself.
+        /// The encrypted form of EQUIPMENT_ID. The record keeps the two in step: setting one changes
+        /// the other.
         /// </summary>
         public string EQUIPMENT_ID_Encrypt
         {
@@ -278,7 +278,7 @@ namespace SuperMap.RealEstate.MainTenance.Storage.References
         }
 
         /// <summary>
-        /// This is stored apart from IMAGE_ID. Setting one does not update the other.
+        /// The encrypted form of IMAGE_ID. The record keeps the two in step.
         /// </summary>
         public string IMAGE_ID_Encrypt
         {
@@ -473,7 +473,7 @@ namespace SuperMap.RealEstate.MainTenance.Storage.References
         }
 
         /// <summary>
-        /// This is stored apart from PROBLEM_ID. Setting one does not update the other.
+        /// The encrypted form of PROBLEM_ID. The record keeps the two in step.
         /// </summary>
         public string PROBLEM_ID_Encrypt
         {
@@ -681,7 +681,7 @@ namespace SuperMap.RealEstate.MainTenance.Storage.References
         }
 
         /// <summary>
-        /// This is stored apart from PROBLEMCOLLECTION_ID. Setting one does not update the other.
+        /// The encrypted form of PROBLEMCOLLECTION_ID. The record keeps the two in step.
         /// </summary>
         public string PROBLEMCOLLECTION_ID_Encrypt
         {
@@ -922,7 +922,7 @@ namespace SuperMap.RealEstate.MainTenance.Storage.References
         }
 
         /// <summary>
-        /// This is stored apart from PROINST_ID. Setting one does not update the other.
+        /// The encrypted form of PROINST_ID. The record keeps the two in step.
         /// </summary>
         public string PROINST_ID_Encrypt
         {
@@ -1096,7 +1096,7 @@ namespace SuperMap.RealEstate.MainTenance.Storage.References
         }
 
         /// <summary>
-        /// This is stored apart from PROINSTDETAIL_ID. Setting one does not update the other.
+        /// The encrypted form of PROINSTDETAIL_ID. The record keeps the two in step.
         /// </summary>
         public string PROINSTDETAIL_ID_Encrypt
         {

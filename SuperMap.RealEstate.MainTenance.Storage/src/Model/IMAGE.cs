@@ -83,9 +83,9 @@ namespace SuperMap.RealEstate.MainTenance.Storage.Model
         }
 
         /// <summary>
-        /// Every Modify_ member sorts after all the value members, so on deserialization the
-        /// transmitted flags overwrite those raised by the value setters. Flags then reflect the
-        /// sender's state, not the mere act of loading.
+        /// Every Modify_ member but those of TABLE_ID and TABLE_NAME sorts after its value member, so
+        /// on deserialization the transmitted flags overwrite those raised by the value setters.
+        /// Those flags then reflect the sender's state, not the mere act of loading.
         /// </summary>
         private bool _Modify_IMAGE_ID = false;
 

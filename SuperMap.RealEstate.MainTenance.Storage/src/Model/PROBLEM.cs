@@ -234,8 +234,8 @@ namespace SuperMap.RealEstate.MainTenance.Storage.Model
             {
                 return this._Modify_PROBLEM_ID;
             }
-            // The flag is a public, serialized member so it survives a round trip through the data
-            // contract and can be reset after a save; it is independent of whether the value
+            // The flag is a public, serialized member so it is sent with the record and can be
+            // reset after a save; it is independent of whether the value
             // really differs from storage.
             set
             {

@@ -99,8 +99,8 @@ namespace SuperMap.RealEstate.MainTenance.Storage.Model
         public bool Modify_PROBLEMCOLLECTION_ID
         {
             // Both the value and its marker are [DataMember]. With no Order given,
-            // DataContractSerializer reads members alphabetically, so the Modify_ members are
-            // restored before the values. A value setter that then sees a change from the default
+            // DataContractSerializer reads members alphabetically, so this marker is restored
+            // before PROBLEMCOLLECTION_ID. The value setter that then sees a change from the default
             // null raises its marker again, whatever marker was sent.
             get
             {
